@@ -316,6 +316,7 @@ namespace AudioTools
             if (this.audioPlayer1.PlayingState != CSAudioPlayer.PlayingState.Open)
             {
                 this.audioPlayer1.Resume();
+                _stopped_play_click = true;
                 this.audioPlayer1.Stop();
                 while (this.audioPlayer1.PlayingState != CSAudioPlayer.PlayingState.Open)
                 {
@@ -764,8 +765,8 @@ namespace AudioTools
         }
 
         /// <summary>
-        /// Returns false only when the list is empty or the user keeps a missing file. When the
-        /// user agrees to remove it, the selected row is removed and true is returned.
+        /// Returns false when the list is empty or the file is missing. When the user agrees to
+        /// remove a missing file, the selected row is removed.
         /// </summary>
         private bool CheckFileExists(string file)
         {
@@ -779,7 +780,7 @@ namespace AudioTools
                     if (ask == DialogResult.Yes)
                     {
                         btnRemove_Click(this, null);
-                        return true;
+                        return false;
                     }
                     else if (ask == DialogResult.No)
                     {
@@ -850,6 +851,7 @@ namespace AudioTools
                 if (audioPlayer1.PlayingState != CSAudioPlayer.PlayingState.Open)
                 {
                     audioPlayer1.Resume();
+                    _stopped_play_click = true;
                     audioPlayer1.Stop();
                     while (audioPlayer1.PlayingState != CSAudioPlayer.PlayingState.Open)
                     {
@@ -1143,7 +1145,7 @@ namespace AudioTools
                 //---
                 int lastindex = -1;
                 //
-                foreach (ListViewItem m in listViewPlus1.Items)
+                foreach (ListViewItem m in new System.Collections.ArrayList(listViewPlus1.Items))
                 {
                     lastindex = m.Index;
                     //
@@ -1549,7 +1551,7 @@ namespace AudioTools
                 // Totals are shown as hh:mm:ss, so two rows of 205.7 and 94.3 seconds give
                 // 00:05:00. Whole days are not part of this format.
                 toolStripStatusLength.Text = TimeSpan.FromSeconds((double)totalseconds).ToString("hh\\:mm\\:ss");
-                toolStripStatusSize.Text = Core.Core.SizeSuffix(totalSizeBytes, 1);
+                toolStripStatusSize.Text = Core.Funs.SizeSuffix(totalSizeBytes, 1);
                 listViewPlus1.SaveData(null);
                 if(listViewPlus1.Items.Count == 0)
                 {

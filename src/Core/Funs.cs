@@ -1,0 +1,64 @@
+using System;
+using System.IO;
+using System.Xml.Linq;
+
+namespace AudioTools.Core
+{
+    public static class Funs
+    {
+        static readonly string[] SizeSuffixes = { "bytes", "KB", "MB", "GB", "TB" };
+
+        /// <summary>
+        /// The log folder that Options.xml names, without a closing backslash: btnLog_Click quotes
+        /// it, and a backslash before the closing quote would escape that quote.
+        /// </summary>
+        public static string GetLogPath()
+        {
+            string fileconfig = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Torsavan\\" + App.AppName + "\\Options.xml";
+            return XElement.Load(fileconfig).Element("Log").Element("SaveToLogPath").Value.TrimEnd('\\');
+        }
+
+        /// <summary>
+        /// Appends a dated line to Log.txt in the log folder and returns the text. Before the
+        /// folder is known, nothing is written.
+        /// </summary>
+        public static string AddStringToLog(string text)
+        {
+            try
+            {
+                string logPath = GetLogPath();
+                Directory.CreateDirectory(logPath);
+                File.AppendAllText(Path.Combine(logPath, "Log.txt"), DateTime.Now + " " + text + Environment.NewLine);
+            }
+            catch (Exception)
+            {
+            }
+            return text;
+        }
+
+        /// <summary>
+        /// Logs the whole exception and returns its message.
+        /// </summary>
+        public static string AddExceptionToLog(Exception ex)
+        {
+            AddStringToLog(ex.ToString());
+            return ex.Message;
+        }
+
+        /// <summary>
+        /// A byte count in the largest unit that keeps it at 1 or more: 1536 bytes with one
+        /// decimal give "1.5 KB".
+        /// </summary>
+        public static string SizeSuffix(long value, int decimalPlaces)
+        {
+            int mag = 0;
+            decimal adjusted = value;
+            while (adjusted >= 1024 && mag < SizeSuffixes.Length - 1)
+            {
+                adjusted /= 1024;
+                mag++;
+            }
+            return adjusted.ToString("N" + decimalPlaces) + " " + SizeSuffixes[mag];
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace AudioTools.Tools
+{
+    partial class frmAudioJoiner
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // frmAudioJoiner
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(400, 200);
+            this.Name = "frmAudioJoiner";
+            this.Text = "Audio Joiner";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
