@@ -194,6 +194,7 @@ namespace AudioTools
             this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
             this.optionsToolStripMenuItem.Size = new System.Drawing.Size(130, 22);
             this.optionsToolStripMenuItem.Text = "&Options";
+            this.optionsToolStripMenuItem.Click += new System.EventHandler(this.btnOptions_Click);
             // 
             // toolStripMenuItem3
             // 

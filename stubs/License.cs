@@ -16,6 +16,14 @@ namespace License
         }
 
         /// <summary>
+        /// Refuses every name and key.
+        /// </summary>
+        public static bool Register(string name, string key)
+        {
+            return false;
+        }
+
+        /// <summary>
         /// Shows the reminder that this copy is not registered.
         /// </summary>
         public static void DisplayRegistration(IWin32Window owner, Description description, bool force)

@@ -24,7 +24,7 @@ namespace AudioTools.Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         readonly string root = Path.Combine(Path.GetTempPath(), "AudioToolsTests", Guid.NewGuid().ToString("N"));
-        readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+        readonly Queue<Func<Form, DialogResult>> answers = new Queue<Func<Form, DialogResult>>();
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
         public readonly List<string> Dialogs = new List<string>();
         public frmMain Form;
@@ -66,8 +66,21 @@ namespace AudioTools.Tests
         {
             foreach (DialogResult r in results)
             {
-                answers.Enqueue(r);
+                answers.Enqueue(f => r);
             }
+        }
+
+        /// <summary>
+        /// Queues an answer that uses the dialog first, for example fills it and clicks OK.
+        /// </summary>
+        public void Answer(Func<Form, DialogResult> answer)
+        {
+            answers.Enqueue(answer);
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
         }
 
         void AnswerDialogs(object sender, EventArgs e)
@@ -77,7 +90,7 @@ namespace AudioTools.Tests
                 // A message box keeps its text in a private field.
                 Dialogs.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(Private)
                     .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
-                f.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+                f.DialogResult = answers.Count > 0 ? answers.Dequeue()(f) : DialogResult.OK;
             }
         }
 
