@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace AudioTools.AboutForm
@@ -7,6 +9,9 @@ namespace AudioTools.AboutForm
         public frmAbout()
         {
             InitializeComponent();
+            // The name and version as frmMain's title bar shows them.
+            Version ver = Assembly.GetExecutingAssembly().GetName().Version;
+            lblName.Text = Core.App.AppName + " " + ver.Major.ToString() + "." + ver.Minor.ToString();
         }
     }
 }

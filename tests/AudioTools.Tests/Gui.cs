@@ -26,6 +26,7 @@ namespace AudioTools.Tests
         readonly string root = Path.Combine(Path.GetTempPath(), "AudioToolsTests", Guid.NewGuid().ToString("N"));
         readonly Queue<Func<Form, DialogResult>> answers = new Queue<Func<Form, DialogResult>>();
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        readonly HashSet<Form> answered = new HashSet<Form>();
         public readonly List<string> Dialogs = new List<string>();
         public frmMain Form;
 
@@ -71,7 +72,8 @@ namespace AudioTools.Tests
         }
 
         /// <summary>
-        /// Queues an answer that uses the dialog first, for example fills it and clicks OK.
+        /// Queues an answer that uses the dialog first, for example fills it and clicks OK. A dialog
+        /// is answered once; one answered None stays open.
         /// </summary>
         public void Answer(Func<Form, DialogResult> answer)
         {
@@ -85,7 +87,7 @@ namespace AudioTools.Tests
 
         void AnswerDialogs(object sender, EventArgs e)
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && answered.Add(f)).ToList())
             {
                 // A message box keeps its text in a private field.
                 Dialogs.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(Private)
