@@ -1,9 +1,13 @@
 // Replacement for the CSAudioConverter library. It reads WAV (NAudio.Core) and MP3 (NLayer)
-// files and their tags (TagLibSharp).
+// files and their tags, and converts, joins and cuts them into PCM WAV files with tags
+// (NAudio.Core resampling, TagLibSharp).
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using NAudio.Wave;
+using NAudio.Wave.SampleProviders;
 
 namespace CSAudioConverter
 {
@@ -38,23 +42,47 @@ namespace CSAudioConverter
         public DecodeMode DecodeMode { get; set; }
         public Options.Core.FileProperties FileProperties { get; private set; }
 
-        static TimeSpan ReadLength(string file)
+        public int BitsVal { get; set; }
+        public int ChannelsVal { get; set; }
+
+        /// <summary>
+        /// Tells the percentage of Convert done.
+        /// </summary>
+        public event ProgressChangedEventHandler ProgressChanged;
+
+        /// <summary>
+        /// Opens a WAV (NAudio) or MP3 (NLayer) file as samples; its reader goes into readers.
+        /// </summary>
+        static ISampleProvider OpenSamples(string file, List<IDisposable> readers, out TimeSpan length)
         {
             switch (Path.GetExtension(file).ToLowerInvariant())
             {
                 case ".wav":
-                    using (WaveFileReader reader = new WaveFileReader(file))
-                    {
-                        return reader.TotalTime;
-                    }
+                    WaveFileReader wav = new WaveFileReader(file);
+                    readers.Add(wav);
+                    length = wav.TotalTime;
+                    return wav.ToSampleProvider();
                 case ".mp3":
-                    using (NLayer.MpegFile reader = new NLayer.MpegFile(file))
-                    {
-                        return reader.Duration;
-                    }
+                    NLayer.MpegFile mp3 = new NLayer.MpegFile(file);
+                    readers.Add(mp3);
+                    length = mp3.Duration;
+                    return new Mp3Samples(mp3);
                 default:
                     throw new NotSupportedException(file);
             }
+        }
+
+        static void Close(List<IDisposable> readers)
+        {
+            foreach (IDisposable reader in readers)
+            {
+                reader.Dispose();
+            }
+        }
+
+        static int Frames(TimeSpan time, int samplerate)
+        {
+            return (int)(time.Ticks * samplerate / TimeSpan.TicksPerSecond);
         }
 
         /// <summary>
@@ -62,9 +90,12 @@ namespace CSAudioConverter
         /// </summary>
         public bool Open(string file)
         {
+            List<IDisposable> readers = new List<IDisposable>();
             try
             {
-                FileProperties = new Options.Core.FileProperties { Length = ReadLength(file) };
+                TimeSpan length;
+                OpenSamples(file, readers, out length);
+                FileProperties = new Options.Core.FileProperties { Length = length };
                 using (TagLib.File tagFile = TagLib.File.Create(file))
                 {
                     TagLib.Tag tag = tagFile.Tag;
@@ -83,6 +114,104 @@ namespace CSAudioConverter
             catch (Exception)
             {
                 return false;
+            }
+            finally
+            {
+                Close(readers);
+            }
+        }
+
+        /// <summary>
+        /// Writes the files, one after the other, each from start to end (an end past the file
+        /// goes to its end), into DestinatioFile: PCM WAV at SamplerateVal, BitsVal and
+        /// ChannelsVal (1 or 2), with the Tag* values.
+        /// </summary>
+        public void Convert(IList<string> files, TimeSpan start, TimeSpan end)
+        {
+            List<IDisposable> readers = new List<IDisposable>();
+            try
+            {
+                List<ISampleProvider> parts = new List<ISampleProvider>();
+                double seconds = 0;
+                foreach (string file in files)
+                {
+                    TimeSpan length;
+                    ISampleProvider source = OpenSamples(file, readers, out length);
+                    int samplerate = source.WaveFormat.SampleRate;
+                    int channels = source.WaveFormat.Channels;
+                    OffsetSampleProvider part = new OffsetSampleProvider(source);
+                    part.SkipOverSamples = Frames(start, samplerate) * channels;
+                    if (end < length)
+                    {
+                        part.TakeSamples = (Frames(end, samplerate) - Frames(start, samplerate)) * channels;
+                    }
+                    seconds += ((end < length ? end : length) - start).TotalSeconds;
+                    ISampleProvider output = part;
+                    if (channels == 1 && ChannelsVal == 2)
+                    {
+                        output = new MonoToStereoSampleProvider(output);
+                    }
+                    else if (channels == 2 && ChannelsVal == 1)
+                    {
+                        output = new StereoToMonoSampleProvider(output);
+                    }
+                    if (samplerate != SamplerateVal)
+                    {
+                        output = new WdlResamplingSampleProvider(output, SamplerateVal);
+                    }
+                    parts.Add(output);
+                }
+                ISampleProvider all = new ConcatenatingSampleProvider(parts);
+                using (WaveFileWriter writer = new WaveFileWriter(DestinatioFile, new WaveFormat(SamplerateVal, BitsVal, ChannelsVal)))
+                {
+                    float[] buffer = new float[SamplerateVal * ChannelsVal];
+                    int read;
+                    while ((read = all.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        writer.WriteSamples(buffer, 0, read);
+                        ProgressChanged?.Invoke(this, new ProgressChangedEventArgs((int)Math.Min(100, 100 * writer.TotalTime.TotalSeconds / seconds), null));
+                    }
+                }
+            }
+            finally
+            {
+                Close(readers);
+            }
+            using (TagLib.File tagFile = TagLib.File.Create(DestinatioFile))
+            {
+                TagLib.Tag tag = tagFile.GetTag(TagLib.TagTypes.Id3v2, true);
+                tag.Title = TagTitle;
+                tag.Album = TagAlbum;
+                tag.Performers = TagArtists?.ToArray();
+                tag.Composers = TagComposers?.ToArray();
+                tag.Genres = TagGenres?.ToArray();
+                tag.Comment = TagComment;
+                tag.Copyright = TagCopyright;
+                tag.Track = TagTrack;
+                uint year;
+                tag.Year = uint.TryParse(TagYear, out year) ? year : 0;
+                tagFile.Save();
+            }
+        }
+
+        /// <summary>
+        /// An MP3 file decoded by NLayer.
+        /// </summary>
+        class Mp3Samples : ISampleProvider
+        {
+            readonly NLayer.MpegFile mp3;
+
+            public Mp3Samples(NLayer.MpegFile mp3)
+            {
+                this.mp3 = mp3;
+                WaveFormat = WaveFormat.CreateIeeeFloatWaveFormat(mp3.SampleRate, mp3.Channels);
+            }
+
+            public WaveFormat WaveFormat { get; }
+
+            public int Read(float[] buffer, int offset, int count)
+            {
+                return mp3.ReadSamples(buffer, offset, count);
             }
         }
     }

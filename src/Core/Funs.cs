@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Windows.Forms;
 using System.Xml.Linq;
+using CSAudioConverter;
+using ListViewPlusLib;
 
 namespace AudioTools.Core
 {
@@ -14,8 +18,43 @@ namespace AudioTools.Core
         /// </summary>
         public static string GetLogPath()
         {
+            return GetOption("Log", "SaveToLogPath").TrimEnd('\\');
+        }
+
+        public static string GetOption(string section, string name)
+        {
             string fileconfig = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Torsavan\\" + App.AppName + "\\Options.xml";
-            return XElement.Load(fileconfig).Element("Log").Element("SaveToLogPath").Value.TrimEnd('\\');
+            return XElement.Load(fileconfig).Element(section).Element(name).Value;
+        }
+
+        /// <summary>
+        /// A converter that writes the output format of Options.xml.
+        /// </summary>
+        public static AudioConverter GetConverter()
+        {
+            AudioConverter converter = new AudioConverter();
+            converter.SamplerateVal = int.Parse(GetOption("Converter", "Samplerate"));
+            converter.BitsVal = int.Parse(GetOption("Converter", "Bits"));
+            converter.ChannelsVal = int.Parse(GetOption("Converter", "Channels"));
+            return converter;
+        }
+
+        /// <summary>
+        /// Hands the tag columns of a row to the converter.
+        /// </summary>
+        public static void SetTags(AudioConverter converter, ListViewPlus list, ListViewItem row)
+        {
+            Func<string, string> cell = key => row.SubItems[list.Columns.IndexOfKey(key)].Text;
+            uint track;
+            converter.TagTitle = cell("TagTitle");
+            converter.TagArtists = new List<string> { cell("TagArtist") };
+            converter.TagAlbum = cell("TagAlbum");
+            converter.TagYear = cell("TagYear");
+            converter.TagTrack = uint.TryParse(cell("TagNum"), out track) ? track : 0;
+            converter.TagGenres = new List<string> { cell("TagGenre") };
+            converter.TagComposers = new List<string> { cell("TagComposer") };
+            converter.TagComment = cell("TagComment");
+            converter.TagCopyright = cell("TagCopyright");
         }
 
         /// <summary>

@@ -43,6 +43,14 @@ namespace AudioTools.Tests
             Start();
         }
 
+        /// <summary>
+        /// A folder of this test's own, not made here.
+        /// </summary>
+        public string Folder(string name)
+        {
+            return Path.Combine(root, name);
+        }
+
         public string UserFolder { get { return Path.Combine(root, "Torsavan", "Audio Tools"); } }
         public string ExplorerLog { get { return Path.Combine(root, "explorer.log"); } }
         public ListViewPlus List { get { return Get<ListViewPlus>("listViewPlus1"); } }
@@ -92,7 +100,11 @@ namespace AudioTools.Tests
                 // A message box keeps its text in a private field.
                 Dialogs.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(Private)
                     .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
-                f.DialogResult = answers.Count > 0 ? answers.Dequeue()(f) : DialogResult.OK;
+                // Answered outside the tick: a timer does not tick again while its tick runs, and
+                // an answer may open a dialog of its own.
+                Func<Form, DialogResult> answer = answers.Count > 0 ? answers.Dequeue() : (x => DialogResult.OK);
+                Form form = f;
+                f.BeginInvoke((Action)(() => form.DialogResult = answer(form)));
             }
         }
 
@@ -165,7 +177,7 @@ namespace AudioTools.Tests
         /// </summary>
         public string Wav(string name, double seconds)
         {
-            string file = Path.Combine(root, "files", name);
+            string file = Path.Combine(Folder("files"), name);
             using (WaveFileWriter writer = new WaveFileWriter(file, new WaveFormat(22050, 16, 1)))
             {
                 for (int i = 0; i < (int)(22050 * seconds); i++)
@@ -181,7 +193,7 @@ namespace AudioTools.Tests
         /// </summary>
         public string Mp3(string name)
         {
-            string file = Path.Combine(root, "files", name);
+            string file = Path.Combine(Folder("files"), name);
             File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Gui).Assembly.CodeBase).LocalPath), "Data", "tone.mp3"), file);
             return file;
         }
