@@ -86,6 +86,26 @@ namespace CSAudioConverter
         }
 
         /// <summary>
+        /// The samples at another sample rate and number of channels (1 or 2).
+        /// </summary>
+        internal static ISampleProvider ToFormat(ISampleProvider input, int samplerate, int channels)
+        {
+            if (input.WaveFormat.Channels == 1 && channels == 2)
+            {
+                input = new MonoToStereoSampleProvider(input);
+            }
+            else if (input.WaveFormat.Channels == 2 && channels == 1)
+            {
+                input = new StereoToMonoSampleProvider(input);
+            }
+            if (input.WaveFormat.SampleRate != samplerate)
+            {
+                input = new WdlResamplingSampleProvider(input, samplerate);
+            }
+            return input;
+        }
+
+        /// <summary>
         /// Reads the length and the tags of a WAV or MP3 file. False when the file can't be read.
         /// </summary>
         public bool Open(string file)
@@ -146,20 +166,7 @@ namespace CSAudioConverter
                         part.TakeSamples = (Frames(end, samplerate) - Frames(start, samplerate)) * channels;
                     }
                     seconds += ((end < length ? end : length) - start).TotalSeconds;
-                    ISampleProvider output = part;
-                    if (channels == 1 && ChannelsVal == 2)
-                    {
-                        output = new MonoToStereoSampleProvider(output);
-                    }
-                    else if (channels == 2 && ChannelsVal == 1)
-                    {
-                        output = new StereoToMonoSampleProvider(output);
-                    }
-                    if (samplerate != SamplerateVal)
-                    {
-                        output = new WdlResamplingSampleProvider(output, SamplerateVal);
-                    }
-                    parts.Add(output);
+                    parts.Add(ToFormat(part, SamplerateVal, ChannelsVal));
                 }
                 ISampleProvider all = new ConcatenatingSampleProvider(parts);
                 using (WaveFileWriter writer = new WaveFileWriter(DestinatioFile, new WaveFormat(SamplerateVal, BitsVal, ChannelsVal)))

@@ -198,6 +198,20 @@ namespace AudioTools.Tests
             return file;
         }
 
+        /// <summary>
+        /// The samples of a WAV file, and its format.
+        /// </summary>
+        public static float[] Samples(string file, out WaveFormat format)
+        {
+            using (WaveFileReader reader = new WaveFileReader(file))
+            {
+                format = reader.WaveFormat;
+                float[] all = new float[reader.SampleCount * reader.WaveFormat.Channels];
+                reader.ToSampleProvider().Read(all, 0, all.Length);
+                return all;
+            }
+        }
+
         public void Dispose()
         {
             if (!Form.IsDisposed)

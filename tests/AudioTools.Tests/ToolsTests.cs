@@ -21,17 +21,6 @@ namespace AudioTools.Tests
             gui.Click(tool);
         }
 
-        static float[] Samples(string file)
-        {
-            using (WaveFileReader reader = new WaveFileReader(file))
-            {
-                ISampleProvider samples = reader.ToSampleProvider();
-                float[] all = new float[reader.SampleCount * reader.WaveFormat.Channels];
-                samples.Read(all, 0, all.Length);
-                return all;
-            }
-        }
-
         static void AssertSameSamples(IEnumerable<float> expected, IEnumerable<float> actual)
         {
             Assert.Equal(expected.Count(), actual.Count());
@@ -115,9 +104,9 @@ namespace AudioTools.Tests
                 gui.Drop(wav);
                 Start(gui, "btnAudioSplitter", f => Gui.Find<NumericUpDown>(f, "numParts").Value = 3);
 
-                float[][] parts = Enumerable.Range(1, 3).Select(i => Samples(Path.Combine(gui.Folder("out"), "a_" + i + ".wav"))).ToArray();
+                float[][] parts = Enumerable.Range(1, 3).Select(i => Gui.Samples(Path.Combine(gui.Folder("out"), "a_" + i + ".wav"), out _)).ToArray();
                 Assert.All(parts, p => Assert.InRange(p.Length, 18374, 18376));
-                AssertSameSamples(Samples(wav), parts.SelectMany(p => p));
+                AssertSameSamples(Gui.Samples(wav, out _), parts.SelectMany(p => p));
             }
         }
 
@@ -147,7 +136,7 @@ namespace AudioTools.Tests
 
                 Assert.True(refusedWroteNothing);
                 Assert.Equal(2, gui.Dialogs.Count(d => d.Contains("The end must come after the start")));
-                AssertSameSamples(Samples(wav).Skip(22050).Take(22050), Samples(cut));
+                AssertSameSamples(Gui.Samples(wav, out _).Skip(22050).Take(22050), Gui.Samples(cut, out _));
             }
         }
 
