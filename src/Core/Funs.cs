@@ -21,10 +21,14 @@ namespace AudioTools.Core
             return GetOption("Log", "SaveToLogPath").TrimEnd('\\');
         }
 
+        public static string OptionsFile
+        {
+            get { return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Torsavan\\" + App.AppName + "\\Options.xml"; }
+        }
+
         public static string GetOption(string section, string name)
         {
-            string fileconfig = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Torsavan\\" + App.AppName + "\\Options.xml";
-            return XElement.Load(fileconfig).Element(section).Element(name).Value;
+            return XElement.Load(OptionsFile).Element(section).Element(name).Value;
         }
 
         /// <summary>

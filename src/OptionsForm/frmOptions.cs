@@ -10,8 +10,6 @@ namespace AudioTools.OptionsForm
     /// </summary>
     public partial class frmOptions : Form
     {
-        string fileconfig = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Torsavan\\" + Core.App.AppName + "\\Options.xml";
-
         public frmOptions(int tab)
         {
             InitializeComponent();
@@ -20,7 +18,7 @@ namespace AudioTools.OptionsForm
             cboPlayerSamplerate.Items.AddRange(Enum.GetNames(typeof(CSAudioPlayer.Samplerate)));
             cboPlayerBits.Items.AddRange(Enum.GetNames(typeof(CSAudioPlayer.Bits)));
             cboPlayerChannels.Items.AddRange(Enum.GetNames(typeof(CSAudioPlayer.Channels)));
-            XElement root = XElement.Load(fileconfig);
+            XElement root = XElement.Load(Core.Funs.OptionsFile);
             foreach (TabPage page in tabOptions.TabPages)
             {
                 foreach (Control c in page.Controls)
@@ -56,7 +54,7 @@ namespace AudioTools.OptionsForm
         {
             try
             {
-                XElement root = XElement.Load(fileconfig);
+                XElement root = XElement.Load(Core.Funs.OptionsFile);
                 foreach (TabPage page in tabOptions.TabPages)
                 {
                     foreach (Control c in page.Controls)
@@ -68,7 +66,7 @@ namespace AudioTools.OptionsForm
                         }
                     }
                 }
-                root.Save(fileconfig);
+                root.Save(Core.Funs.OptionsFile);
                 DialogResult = DialogResult.OK;
             }
             catch (Exception ex)

@@ -173,7 +173,17 @@ namespace AudioTools.Tests
         }
 
         /// <summary>
-        /// A new mono 16-bit WAV file holding a tone.
+        /// Sends the tools' output to the folder "out", in the format of Wav().
+        /// </summary>
+        public void OutputAsWav()
+        {
+            SetOption("General", "DestinationPath", Folder("out"));
+            SetOption("Converter", "Samplerate", "22050");
+            SetOption("Converter", "Channels", "1");
+        }
+
+        /// <summary>
+        /// A new 22050 Hz mono 16-bit WAV file holding a tone.
         /// </summary>
         public string Wav(string name, double seconds)
         {

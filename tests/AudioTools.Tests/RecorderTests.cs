@@ -14,9 +14,7 @@ namespace AudioTools.Tests
         {
             using (Gui gui = new Gui())
             {
-                gui.SetOption("General", "DestinationPath", gui.Folder("out"));
-                gui.SetOption("Converter", "Samplerate", "22050");
-                gui.SetOption("Converter", "Channels", "1");
+                gui.OutputAsWav();
                 string tone = gui.Wav("tone.wav", 0.5);
                 Environment.SetEnvironmentVariable("AUDIOTOOLS_INPUT_WAV", tone);
                 int loudest = 0;

@@ -97,9 +97,7 @@ namespace AudioTools.Tests
         {
             using (Gui gui = new Gui())
             {
-                gui.SetOption("General", "DestinationPath", gui.Folder("out"));
-                gui.SetOption("Converter", "Samplerate", "22050");
-                gui.SetOption("Converter", "Channels", "1");
+                gui.OutputAsWav();
                 string wav = gui.Wav("a.wav", 2.5);
                 gui.Drop(wav);
                 Start(gui, "btnAudioSplitter", f => Gui.Find<NumericUpDown>(f, "numParts").Value = 3);
@@ -115,9 +113,7 @@ namespace AudioTools.Tests
         {
             using (Gui gui = new Gui())
             {
-                gui.SetOption("General", "DestinationPath", gui.Folder("out"));
-                gui.SetOption("Converter", "Samplerate", "22050");
-                gui.SetOption("Converter", "Channels", "1");
+                gui.OutputAsWav();
                 string wav = gui.Wav("a.wav", 3);
                 gui.Drop(wav);
                 string cut = Path.Combine(gui.Folder("out"), "a_cut.wav");
