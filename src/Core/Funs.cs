@@ -36,10 +36,11 @@ namespace AudioTools.Core
         /// </summary>
         public static AudioConverter GetConverter()
         {
+            XElement format = XElement.Load(OptionsFile).Element("Converter");
             AudioConverter converter = new AudioConverter();
-            converter.SamplerateVal = int.Parse(GetOption("Converter", "Samplerate"));
-            converter.BitsVal = int.Parse(GetOption("Converter", "Bits"));
-            converter.ChannelsVal = int.Parse(GetOption("Converter", "Channels"));
+            converter.SamplerateVal = int.Parse(format.Element("Samplerate").Value);
+            converter.BitsVal = int.Parse(format.Element("Bits").Value);
+            converter.ChannelsVal = int.Parse(format.Element("Channels").Value);
             return converter;
         }
 
