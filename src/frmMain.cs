@@ -1520,8 +1520,8 @@ namespace AudioTools
         private void GetListDetails()
         {
             listViewPlus1.Focus();
-            // An empty list hides the grid lines, shows the centered message, and returns before
-            // any totals are computed.
+            // An empty list hides the grid lines and shows the centered message; the totals and
+            // the saved list are brought up to date either way.
             if (listViewPlus1.Items.Count > 0)
             {
                 listViewPlus1.GridLines = true;
@@ -1532,7 +1532,6 @@ namespace AudioTools
                 listViewPlus1.GridLines = false;
                 lblEmptyListViewMessage.Visible = true;
                 listViewPlus1_Resize(this, null);
-                return;
             }
             try
             {

@@ -41,7 +41,7 @@ namespace AudioTools.FileCopyForm
         void Copy(object sender, DoWorkEventArgs e)
         {
             using (FileStream from = File.OpenRead(source))
-            using (FileStream to = File.Create(dest))
+            using (FileStream to = new FileStream(dest, FileMode.OpenOrCreate, FileAccess.Write))
             {
                 byte[] buffer = new byte[81920];
                 int read;
@@ -50,6 +50,7 @@ namespace AudioTools.FileCopyForm
                     to.Write(buffer, 0, read);
                     worker.ReportProgress((int)(100 * from.Position / from.Length));
                 }
+                to.SetLength(to.Position);
             }
         }
 

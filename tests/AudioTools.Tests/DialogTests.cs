@@ -67,6 +67,36 @@ namespace AudioTools.Tests
         }
 
         [Fact]
+        public void SaveAs_OntoTheFileItself_LeavesItWhole_AndTellsWhy()
+        {
+            using (Gui gui = new Gui())
+            {
+                string wav = gui.Wav("a.wav", 2);
+                byte[] before = File.ReadAllBytes(wav);
+                gui.Drop(wav);
+                string reason = null;
+                gui.Answer(f =>
+                {
+                    AllControls(f).OfType<ComboBox>().First(c => c.Text == "a.wav").Text = wav;
+                    AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    return DialogResult.OK;
+                });
+                gui.Answer(DialogResult.OK);
+                gui.Answer(f =>
+                {
+                    Gui.PumpUntil(() => Gui.Find<Label>(f, "lblFile").Text.StartsWith("Cannot copy"));
+                    reason = Gui.Find<Label>(f, "lblFile").Text;
+                    return DialogResult.Cancel;
+                });
+                gui.Click("exportToolStripMenuItem");
+
+                Assert.True(Gui.PumpUntil(() => reason != null));
+                Assert.StartsWith("Cannot copy: Sharing violation", reason);
+                Assert.Equal(before, File.ReadAllBytes(wav));
+            }
+        }
+
+        [Fact]
         public void About_ShowsTheNameAndVersion()
         {
             using (Gui gui = new Gui())

@@ -152,6 +152,31 @@ namespace AudioTools.Tests
         }
 
         [Fact]
+        public void RemovingTheLastRowAndClear_ResetTheTotals_AndSaveTheEmptyList()
+        {
+            using (Gui gui = new Gui())
+            {
+                gui.SetOption("Advanced", "WarnWhenRemoveItems", "false");
+                gui.SetOption("Advanced", "WarnWhenClearItems", "false");
+                string data = Path.Combine(gui.UserFolder, "listViewPlus1_data.xml");
+                string[] empty = { "0 Items", "00:00:00", "0.0 bytes" };
+                Func<string[]> totals = () => new[] { "Items", "Length", "Size" }
+                    .Select(t => gui.Get<ToolStripStatusLabel>("toolStripStatus" + t).Text).ToArray();
+                gui.Drop(gui.Wav("a.wav", 1));
+                gui.Select(0);
+                gui.Click("btnRemove");
+                Assert.Equal(empty, totals());
+                Assert.DoesNotContain("<Item>", File.ReadAllText(data));
+
+                gui.Drop(gui.Wav("b.wav", 1), gui.Wav("c.wav", 1));
+                Assert.Equal("2 Items", totals()[0]);
+                gui.Click("btnClear");
+                Assert.Equal(empty, totals());
+                Assert.DoesNotContain("<Item>", File.ReadAllText(data));
+            }
+        }
+
+        [Fact]
         public void RightClickMenu_EachEntryReachesItsAction()
         {
             using (Gui gui = new Gui())
