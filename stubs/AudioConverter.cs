@@ -169,13 +169,17 @@ namespace CSAudioConverter
                     parts.Add(ToFormat(part, SamplerateVal, ChannelsVal));
                 }
                 ISampleProvider all = new ConcatenatingSampleProvider(parts);
-                using (WaveFileWriter writer = new WaveFileWriter(DestinatioFile, new WaveFormat(SamplerateVal, BitsVal, ChannelsVal)))
+                // Opened without truncating: when it is one of the files read, the sharing check
+                // refuses it before anything is lost.
+                FileStream output = new FileStream(DestinatioFile, FileMode.OpenOrCreate, FileAccess.Write, FileShare.Read);
+                output.SetLength(0);
+                using (WaveFileWriter writer = new WaveFileWriter(output, new WaveFormat(SamplerateVal, BitsVal, ChannelsVal)))
                 {
                     float[] buffer = new float[SamplerateVal * ChannelsVal];
                     int read;
                     while ((read = all.Read(buffer, 0, buffer.Length)) > 0)
                     {
-                        writer.WriteSamples(buffer, 0, read);
+                        WriteSamples(writer, buffer, read);
                         ProgressChanged?.Invoke(this, new ProgressChangedEventArgs((int)Math.Min(100, 100 * writer.TotalTime.TotalSeconds / seconds), null));
                     }
                 }
@@ -199,6 +203,33 @@ namespace CSAudioConverter
                 tag.Year = uint.TryParse(TagYear, out year) ? year : 0;
                 tagFile.Save();
             }
+            // TagLib appends a new tag chunk without growing the RIFF size.
+            using (FileStream wav = File.OpenWrite(DestinatioFile))
+            {
+                wav.Position = 4;
+                wav.Write(BitConverter.GetBytes((uint)wav.Length - 8), 0, 4);
+            }
+        }
+
+        /// <summary>
+        /// Writes samples as PCM at the writer's bits: 8 (unsigned), 16, 24 or 32. Each is clamped
+        /// to [-1, 1] first, in the buffer too: decoding and resampling go a little past full
+        /// scale, which would wrap round to the other sign.
+        /// </summary>
+        internal static void WriteSamples(WaveFileWriter writer, float[] buffer, int count)
+        {
+            int bits = writer.WaveFormat.BitsPerSample;
+            byte[] data = new byte[count * bits / 8];
+            for (int i = 0; i < count; i++)
+            {
+                buffer[i] = Math.Max(-1f, Math.Min(1f, buffer[i]));
+                long value = (long)(buffer[i] * (double)((1L << (bits - 1)) - 1)) + (bits == 8 ? 128 : 0);
+                for (int b = 0; b < bits / 8; b++)
+                {
+                    data[i * bits / 8 + b] = (byte)(value >> (8 * b));
+                }
+            }
+            writer.Write(data, 0, data.Length);
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace CSAudioRecorder
                 }
                 read += n;
             }
-            writer.WriteSamples(buffer, 0, count);
+            CSAudioConverter.AudioConverter.WriteSamples(writer, buffer, count);
             frames += count / ChannelsVal;
             Amplitude = (int)(100 * buffer.Select(Math.Abs).DefaultIfEmpty().Max());
             DataAvailable?.Invoke(this, EventArgs.Empty);

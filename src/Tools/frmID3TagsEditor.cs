@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace AudioTools.Tools
@@ -67,6 +68,15 @@ namespace AudioTools.Tools
                     tag.Comment = txtComment.Text;
                     tag.Copyright = txtCopyright.Text;
                     file.Save();
+                }
+                if (Path.GetExtension(sourceFiles.Files[0]).ToLowerInvariant() == ".wav")
+                {
+                    // TagLib appends a new tag chunk to a WAV file without growing its RIFF size.
+                    using (FileStream wav = File.OpenWrite(sourceFiles.Files[0]))
+                    {
+                        wav.Position = 4;
+                        wav.Write(BitConverter.GetBytes((uint)wav.Length - 8), 0, 4);
+                    }
                 }
                 lblStatus.Text = "Saved.";
             }

@@ -104,7 +104,20 @@ namespace AudioTools.Tests
                 // an answer may open a dialog of its own.
                 Func<Form, DialogResult> answer = answers.Count > 0 ? answers.Dequeue() : (x => DialogResult.OK);
                 Form form = f;
-                f.BeginInvoke((Action)(() => form.DialogResult = answer(form)));
+                f.BeginInvoke((Action)(() =>
+                {
+                    // A dialog whose answer throws is disposed, without the closing events that may
+                    // throw again: the test fails rather than hangs.
+                    try
+                    {
+                        form.DialogResult = answer(form);
+                    }
+                    catch (Exception)
+                    {
+                        form.Dispose();
+                        throw;
+                    }
+                }));
             }
         }
 
@@ -200,12 +213,38 @@ namespace AudioTools.Tests
 
         /// <summary>
         /// A copy of Data/tone.mp3: 2 s, tagged Tone Title, Tone Artist, Tone Album, 2024, track 3, Blues.
+        /// Data/tone22k.mp3 is an untagged MPEG-2 MP3: 3 s of 550 Hz, 22050 Hz mono.
         /// </summary>
-        public string Mp3(string name)
+        public string Mp3(string name, string data = "tone.mp3")
         {
             string file = Path.Combine(Folder("files"), name);
-            File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Gui).Assembly.CodeBase).LocalPath), "Data", "tone.mp3"), file);
+            File.Copy(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Gui).Assembly.CodeBase).LocalPath), "Data", data), file);
             return file;
+        }
+
+        /// <summary>
+        /// A new full-scale square wave of about 1 kHz: 1 s, 44100 Hz mono 16-bit.
+        /// </summary>
+        public string Square(string name)
+        {
+            string file = Path.Combine(Folder("files"), name);
+            using (WaveFileWriter writer = new WaveFileWriter(file, new WaveFormat(44100, 16, 1)))
+            {
+                for (int i = 0; i < 44100; i++)
+                {
+                    writer.WriteSample(i % 44 < 22 ? 1f : -1f);
+                }
+            }
+            return file;
+        }
+
+        /// <summary>
+        /// A WAV file's RIFF size covers the whole file: its length less 8.
+        /// </summary>
+        public static void AssertRiffSize(string file)
+        {
+            byte[] bytes = File.ReadAllBytes(file);
+            Assert.Equal(bytes.Length - 8, BitConverter.ToInt32(bytes, 4));
         }
 
         /// <summary>

@@ -46,6 +46,35 @@ namespace AudioTools.Tests
         }
 
         [Fact]
+        public void Recorder_WithAFullScaleInput_RecordsAWholeFile_AndTheMeterStaysInRange()
+        {
+            using (Gui gui = new Gui())
+            {
+                gui.OutputAsWav();
+                Environment.SetEnvironmentVariable("AUDIOTOOLS_INPUT_WAV", gui.Square("square.wav"));
+                int loudest = 0;
+                gui.Answer(f =>
+                {
+                    Gui.Find<Button>(f, "btnRecord").PerformClick();
+                    for (int i = 0; i < 8; i++)
+                    {
+                        Gui.Pump(100);
+                        loudest = Math.Max(loudest, Gui.Find<ProgressBar>(f, "prgAmplitude").Value);
+                    }
+                    Gui.Find<Button>(f, "btnStop").PerformClick();
+                    return DialogResult.Cancel;
+                });
+                gui.Click("btnAudioRecorder");
+                Environment.SetEnvironmentVariable("AUDIOTOOLS_INPUT_WAV", null);
+
+                string file = Path.Combine(gui.Folder("out"), "Recording.wav");
+                Gui.AssertRiffSize(file);
+                Assert.InRange(Gui.Samples(file, out _).Length, 22050 * 0.7, 22050 * 1.1);
+                Assert.Equal(100, loudest);
+            }
+        }
+
+        [Fact]
         public void Recorder_ClosedWhileRecording_LeavesAFinishedSilentFile()
         {
             using (Gui gui = new Gui())

@@ -35,6 +35,7 @@ namespace AudioTools.Tests
                 gui.Drop(wav, mp3);
                 Assert.Equal("Tone Title|Blues", Edit(gui, 1));
                 Assert.Equal("|", Edit(gui, 0));
+                Gui.AssertRiffSize(wav);
 
                 foreach (string file in new[] { wav, mp3 })
                 {

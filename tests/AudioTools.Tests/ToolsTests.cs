@@ -21,10 +21,18 @@ namespace AudioTools.Tests
             gui.Click(tool);
         }
 
-        static void AssertSameSamples(IEnumerable<float> expected, IEnumerable<float> actual)
+        static void AssertSameSamples(IEnumerable<float> expected, IEnumerable<float> actual, float within = 0.001f)
         {
             Assert.Equal(expected.Count(), actual.Count());
-            Assert.All(expected.Zip(actual, (a, b) => Math.Abs(a - b)), d => Assert.True(d < 0.001f));
+            Assert.All(expected.Zip(actual, (a, b) => Math.Abs(a - b)), d => Assert.True(d < within));
+        }
+
+        /// <summary>
+        /// How many times the samples change sign: twice a period of a tone.
+        /// </summary>
+        static int Crossings(float[] samples)
+        {
+            return Enumerable.Range(1, samples.Length - 1).Count(i => samples[i - 1] < 0 != samples[i] < 0);
         }
 
         [Fact]
@@ -37,7 +45,7 @@ namespace AudioTools.Tests
                 gui.Drop(gui.Wav("a.wav", 1.5), gui.Wav("b.wav", 1), gui.Mp3("c.mp3"));
                 Start(gui, "btnAudioConverter");
 
-                string[] lengths = { "1.5", "1", "2.038" };
+                string[] lengths = { "1.5", "1", "2" };
                 for (int i = 0; i < 3; i++)
                 {
                     using (WaveFileReader reader = new WaveFileReader(Path.Combine(output, "abc"[i] + ".wav")))
@@ -73,6 +81,89 @@ namespace AudioTools.Tests
                     Assert.Equal(new WaveFormat(22050, 24, 1), reader.WaveFormat);
                     Assert.InRange(reader.TotalTime.TotalSeconds, 2.0, 2.07);
                 }
+            }
+        }
+
+        [Fact]
+        public void Converter_ReadsAnMpeg2Mp3Whole()
+        {
+            using (Gui gui = new Gui())
+            {
+                gui.OutputAsWav();
+                gui.Drop(gui.Mp3("tone22k.mp3", "tone22k.mp3"));
+                Assert.Equal("00:00:03", gui.Cell(0, "Length"));
+                Start(gui, "btnAudioConverter");
+
+                float[] samples = Gui.Samples(Path.Combine(gui.Folder("out"), "tone22k.wav"), out _);
+                Assert.InRange(samples.Length, 22050 * 2.9, 22050 * 3.1);
+                Assert.InRange(Crossings(samples.Skip(22050 / 2).Take(2 * 22050).ToArray()), 2 * 550 * 2 - 10, 2 * 550 * 2 + 10);
+            }
+        }
+
+        [Fact]
+        public void Converter_ClipsSamplesPastFullScale()
+        {
+            using (Gui gui = new Gui())
+            {
+                gui.OutputAsWav();
+                gui.Drop(gui.Square("square.wav"));
+                Start(gui, "btnAudioConverter");
+
+                float[] samples = Gui.Samples(Path.Combine(gui.Folder("out"), "square.wav"), out _);
+                Assert.InRange(Crossings(samples), 2 * 1002 - 10, 2 * 1002 + 10);
+            }
+        }
+
+        [Fact]
+        public void Converter_Writes8And32BitPcm()
+        {
+            using (Gui gui = new Gui())
+            {
+                gui.OutputAsWav();
+                string wav = gui.Wav("a.wav", 1);
+                gui.Drop(wav);
+                foreach (int bits in new[] { 8, 32 })
+                {
+                    gui.SetOption("Converter", "Bits", bits.ToString());
+                    Start(gui, "btnAudioConverter");
+
+                    WaveFormat format;
+                    float[] samples = Gui.Samples(Path.Combine(gui.Folder("out"), "a.wav"), out format);
+                    Assert.Equal(new WaveFormat(22050, bits, 1), format);
+                    AssertSameSamples(Gui.Samples(wav, out _), samples, 0.02f);
+                }
+            }
+        }
+
+        [Fact]
+        public void Converter_WritesTheTagsInsideTheRiffChunk()
+        {
+            using (Gui gui = new Gui())
+            {
+                gui.OutputAsWav();
+                gui.Drop(gui.Mp3("c.mp3"));
+                Start(gui, "btnAudioConverter");
+
+                string converted = Path.Combine(gui.Folder("out"), "c.wav");
+                Gui.AssertRiffSize(converted);
+                gui.Drop(converted);
+                Assert.Equal("Tone Title", gui.Cell(1, "TagTitle"));
+            }
+        }
+
+        [Fact]
+        public void Converter_IntoTheSourcesFolder_LeavesTheSourceWhole()
+        {
+            using (Gui gui = new Gui())
+            {
+                gui.SetOption("General", "DestinationPath", gui.Folder("files"));
+                string wav = gui.Wav("a.wav", 1);
+                byte[] before = File.ReadAllBytes(wav);
+                gui.Drop(wav);
+                Start(gui, "btnAudioConverter");
+
+                Assert.StartsWith("Sharing violation", gui.Cell(0, "Status"));
+                Assert.Equal(before, File.ReadAllBytes(wav));
             }
         }
 
