@@ -219,14 +219,17 @@ namespace CSAudioConverter
         internal static void WriteSamples(WaveFileWriter writer, float[] buffer, int count)
         {
             int bits = writer.WaveFormat.BitsPerSample;
-            byte[] data = new byte[count * bits / 8];
+            int bytes = bits / 8;
+            double fullScale = (1L << (bits - 1)) - 1;
+            long offset = bits == 8 ? 128 : 0;
+            byte[] data = new byte[count * bytes];
             for (int i = 0; i < count; i++)
             {
                 buffer[i] = Math.Max(-1f, Math.Min(1f, buffer[i]));
-                long value = (long)(buffer[i] * (double)((1L << (bits - 1)) - 1)) + (bits == 8 ? 128 : 0);
-                for (int b = 0; b < bits / 8; b++)
+                long value = (long)(buffer[i] * fullScale) + offset;
+                for (int b = 0; b < bytes; b++)
                 {
-                    data[i * bits / 8 + b] = (byte)(value >> (8 * b));
+                    data[i * bytes + b] = (byte)(value >> (8 * b));
                 }
             }
             writer.Write(data, 0, data.Length);
