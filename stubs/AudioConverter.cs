@@ -61,6 +61,18 @@ namespace CSAudioConverter
                     WaveFileReader wav = new WaveFileReader(file);
                     readers.Add(wav);
                     length = wav.TotalTime;
+                    WaveFormat format = wav.WaveFormat;
+                    if (format.Encoding == WaveFormatEncoding.Extensible)
+                    {
+                        // The data is read by its sub-format, whose code is the first two bytes of its GUID.
+                        switch (BitConverter.ToUInt16(((WaveFormatExtraData)format).ExtraData, 6))
+                        {
+                            case 1:
+                                return new RawSourceWaveStream(wav, new WaveFormat(format.SampleRate, format.BitsPerSample, format.Channels)).ToSampleProvider();
+                            case 3:
+                                return new RawSourceWaveStream(wav, WaveFormat.CreateIeeeFloatWaveFormat(format.SampleRate, format.Channels)).ToSampleProvider();
+                        }
+                    }
                     return wav.ToSampleProvider();
                 case ".mp3":
                     NLayer.MpegFile mp3 = new NLayer.MpegFile(file);

@@ -152,6 +152,28 @@ namespace AudioTools.Tests
         }
 
         [Fact]
+        public void Converter_ReadsAnExtensibleWav()
+        {
+            using (Gui gui = new Gui())
+            {
+                gui.OutputAsWav();
+                string wav = Path.Combine(gui.Folder("files"), "ext.wav");
+                using (WaveFileWriter writer = new WaveFileWriter(wav, new WaveFormatExtensible(22050, 24, 2)))
+                {
+                    for (int i = 0; i < 2 * 22050; i++)
+                    {
+                        writer.WriteSample((float)Math.Sin(i / 2 * 0.1) * 0.5f);
+                    }
+                }
+                gui.Drop(wav);
+                Assert.Equal("00:00:01", gui.Cell(0, "Length"));
+                Start(gui, "btnAudioConverter");
+
+                AssertSameSamples(Gui.Samples(gui.Wav("a.wav", 1), out _), Gui.Samples(Path.Combine(gui.Folder("out"), "ext.wav"), out _));
+            }
+        }
+
+        [Fact]
         public void Converter_IntoTheSourcesFolder_LeavesTheSourceWhole()
         {
             using (Gui gui = new Gui())
