@@ -592,7 +592,7 @@ namespace AudioTools
         private void btnSaveAs_Click(object sender, EventArgs e)
         {
             listViewPlus1.Focus();
-            if (listViewPlus1.Items.Count < 1)
+            if (listViewPlus1.Items.Count < 1 || listViewPlus1.SelectedIndices.Count < 1)
             {
                 return;
             }
@@ -1129,7 +1129,7 @@ namespace AudioTools
             cmdPlayStop_Click(sender, e);
             try
             {
-                int selected1 = listViewPlus1.SelectedIndices[0];
+                int selected1 = listViewPlus1.SelectedIndices.Count > 0 ? listViewPlus1.SelectedIndices[0] : 0;
                 string file1 = listViewPlus1.Items[selected1].SubItems[listViewPlus1.Columns.IndexOfKey("File")].Text;
                 string fileconfig = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Torsavan\\" + Core.App.AppName + "\\Options.xml";
                 XElement root = XElement.Load(fileconfig);

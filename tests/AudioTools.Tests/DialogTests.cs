@@ -45,7 +45,7 @@ namespace AudioTools.Tests
         }
 
         [Fact]
-        public void SaveAs_CopiesTheFileWhereChosen_AndTheCopyDialogClosesItself()
+        public void SaveAs_CopiesTheFileWhereChosen_AndTheCopyDialogClosesItself_AndWithoutASelectionOpensNothing()
         {
             using (Gui gui = new Gui())
             {
@@ -63,6 +63,11 @@ namespace AudioTools.Tests
 
                 Assert.True(Gui.PumpUntil(() => !Application.OpenForms.OfType<FileCopyForm.frmFileCopy>().Any()));
                 Assert.Equal(File.ReadAllBytes(wav), File.ReadAllBytes(copy));
+
+                gui.List.SelectedItems.Clear();
+                int dialogs = gui.Dialogs.Count;
+                gui.Click("exportToolStripMenuItem");
+                Assert.Equal(dialogs, gui.Dialogs.Count);
             }
         }
 
