@@ -94,7 +94,7 @@ namespace AudioTools
             this.spltItems = new System.Windows.Forms.SplitContainer();
             this.lblEmptyListViewMessage = new System.Windows.Forms.Label();
             this.pnlPlayerLength = new System.Windows.Forms.Panel();
-            this.GunsNRosesGuitarist = new System.Windows.Forms.Label();
+            this.lblPositionSeparator = new System.Windows.Forms.Label();
             this.lblPositionTotal = new System.Windows.Forms.Label();
             this.lblPositionCurrent = new System.Windows.Forms.Label();
             this.audioVisualization1 = new CSAudioPlayer.AudioVisualization();
@@ -799,7 +799,7 @@ namespace AudioTools
             // pnlPlayerLength
             // 
             this.pnlPlayerLength.BackColor = System.Drawing.Color.Black;
-            this.pnlPlayerLength.Controls.Add(this.GunsNRosesGuitarist);
+            this.pnlPlayerLength.Controls.Add(this.lblPositionSeparator);
             this.pnlPlayerLength.Controls.Add(this.lblPositionTotal);
             this.pnlPlayerLength.Controls.Add(this.lblPositionCurrent);
             this.pnlPlayerLength.Location = new System.Drawing.Point(501, 14);
@@ -807,16 +807,16 @@ namespace AudioTools
             this.pnlPlayerLength.Size = new System.Drawing.Size(147, 27);
             this.pnlPlayerLength.TabIndex = 2;
             // 
-            // GunsNRosesGuitarist
+            // lblPositionSeparator
             // 
-            this.GunsNRosesGuitarist.AutoSize = true;
-            this.GunsNRosesGuitarist.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.GunsNRosesGuitarist.ForeColor = System.Drawing.Color.Green;
-            this.GunsNRosesGuitarist.Location = new System.Drawing.Point(69, 5);
-            this.GunsNRosesGuitarist.Name = "GunsNRosesGuitarist";
-            this.GunsNRosesGuitarist.Size = new System.Drawing.Size(12, 16);
-            this.GunsNRosesGuitarist.TabIndex = 188;
-            this.GunsNRosesGuitarist.Text = "/";
+            this.lblPositionSeparator.AutoSize = true;
+            this.lblPositionSeparator.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.lblPositionSeparator.ForeColor = System.Drawing.Color.Green;
+            this.lblPositionSeparator.Location = new System.Drawing.Point(69, 5);
+            this.lblPositionSeparator.Name = "lblPositionSeparator";
+            this.lblPositionSeparator.Size = new System.Drawing.Size(12, 16);
+            this.lblPositionSeparator.TabIndex = 188;
+            this.lblPositionSeparator.Text = "/";
             // 
             // lblPositionTotal
             // 
@@ -1165,7 +1165,7 @@ namespace AudioTools
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
         private System.Windows.Forms.Label lblEmptyListViewMessage;
         private System.Windows.Forms.Panel pnlPlayerLength;
-        private System.Windows.Forms.Label GunsNRosesGuitarist;
+        private System.Windows.Forms.Label lblPositionSeparator;
         private System.Windows.Forms.Label lblPositionTotal;
         private System.Windows.Forms.Label lblPositionCurrent;
         private System.Windows.Forms.ToolStripMenuItem registrationToolStripMenuItem;

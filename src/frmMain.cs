@@ -1507,7 +1507,7 @@ namespace AudioTools
                 // panel stays hidden until playback starts.
                 this.pnlPlayerLength.BackColor = this.audioVisualization1.BackColor;
                 this.lblPositionCurrent.ForeColor = this.audioVisualization1.ColorBase;
-                this.GunsNRosesGuitarist.ForeColor = this.audioVisualization1.ColorBase;
+                this.lblPositionSeparator.ForeColor = this.audioVisualization1.ColorBase;
                 this.lblPositionTotal.ForeColor = this.audioVisualization1.ColorBase;
                 this.pnlPlayerLength.Visible = false;
             }
