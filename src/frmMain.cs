@@ -220,9 +220,9 @@ namespace AudioTools
                 this.audioPlayer1.TagGenres = ((List<string>)(resources.GetObject("audioPlayer1.TagGenres")));
                 this.audioPlayer1.TagLyrics = null;
                 this.audioPlayer1.TagPerformers = ((List<string>)(resources.GetObject("audioPlayer1.TagPerformers")));
-                this.audioPlayer1.TagRating = ((short)(0));
+                this.audioPlayer1.TagRating = 0;
                 this.audioPlayer1.TagTitle = null;
-                this.audioPlayer1.TagTrack = ((uint)(0u));
+                this.audioPlayer1.TagTrack = 0;
                 this.audioPlayer1.TagYear = null;
                 this.audioPlayer1.TrackIndex = -1;
                 this.audioPlayer1.UserKey = "YOUR_PLAYER_USER_KEY";
@@ -243,9 +243,9 @@ namespace AudioTools
                 this.audioConverter1.TagGenres = ((List<string>)(resources.GetObject("audioConverter1.TagGenres")));
                 this.audioConverter1.TagLyrics = null;
                 this.audioConverter1.TagPerformers = ((List<string>)(resources.GetObject("audioConverter1.TagPerformers")));
-                this.audioConverter1.TagRating = ((short)(0));
+                this.audioConverter1.TagRating = 0;
                 this.audioConverter1.TagTitle = null;
-                this.audioConverter1.TagTrack = ((uint)(0u));
+                this.audioConverter1.TagTrack = 0;
                 this.audioConverter1.TagYear = null;
                 this.audioConverter1.UserKey = "YOUR_CONVERTER_USER_KEY";
                 this.audioConverter1.UserName = "user@user";
@@ -535,8 +535,7 @@ namespace AudioTools
         {
             DateTime fixedDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
             TimeSpan spn = new TimeSpan(1, fileProperties.Length.Hours, fileProperties.Length.Minutes, fileProperties.Length.Seconds, 00);
-            DateTime newDate = fixedDate + spn;
-            return newDate;
+            return fixedDate + spn;
         }
 
         private void btnAddFiles_Click(object sender, EventArgs e)
@@ -893,7 +892,6 @@ namespace AudioTools
         {
             try
             {
-                trckPlayerPosition.Value = (int)audioPlayer1.Position.TotalSeconds;
                 trckPlayerPosition.Value = (int)audioPlayer1.Position.TotalSeconds;
                 lblPositionCurrent.Text = string.Format("{0:hh\\:mm\\:ss}", audioPlayer1.Position);
             }
@@ -1262,10 +1260,10 @@ namespace AudioTools
                 {
                     Console.WriteLine(item.SubItems[listViewPlus1.Columns.IndexOfKey("File")].Tag.ToString());
                     selectedFiles.Files.Add(item.SubItems[listViewPlus1.Columns.IndexOfKey("File")].Tag.ToString());
-                    totaltime += (float)(float.Parse(item.SubItems[listViewPlus1._columns["Length"]].Tag.ToString()));
+                    totaltime += float.Parse(item.SubItems[listViewPlus1._columns["Length"]].Tag.ToString());
 
                 }
-                selectedFiles.TotalTime = TimeSpan.FromSeconds((double)totaltime);
+                selectedFiles.TotalTime = TimeSpan.FromSeconds(totaltime);
                 Tools.frmAudioConverter f = new Tools.frmAudioConverter(selectedFiles, this.listViewPlus1);
                 f.ShowDialog(this);
             }
@@ -1291,9 +1289,9 @@ namespace AudioTools
                 {
                     Console.WriteLine(item.SubItems[listViewPlus1.Columns.IndexOfKey("File")].Tag.ToString());
                     selectedFiles.Files.Add(item.SubItems[listViewPlus1.Columns.IndexOfKey("File")].Tag.ToString());
-                    totaltime += (float)(float.Parse(item.SubItems[listViewPlus1._columns["Length"]].Tag.ToString()));
+                    totaltime += float.Parse(item.SubItems[listViewPlus1._columns["Length"]].Tag.ToString());
                 }
-                selectedFiles.TotalTime = TimeSpan.FromSeconds((double)totaltime);
+                selectedFiles.TotalTime = TimeSpan.FromSeconds(totaltime);
                 Tools.frmAudioJoiner f = new Tools.frmAudioJoiner(selectedFiles, this.listViewPlus1);
                 f.ShowDialog(this);
             }
@@ -1320,7 +1318,7 @@ namespace AudioTools
                 string file = listViewPlus1.Items[i].SubItems[listViewPlus1.Columns.IndexOfKey("File")].Text;
                 Console.WriteLine(file);
                 selectedFiles.Files.Add(file);
-                selectedFiles.TotalTime = TimeSpan.FromSeconds((double)totaltime);
+                selectedFiles.TotalTime = TimeSpan.FromSeconds(totaltime);
                 Tools.frmAudioSplitter f = new Tools.frmAudioSplitter(selectedFiles, this.listViewPlus1);
                 f.ShowDialog(this);
             }
@@ -1346,7 +1344,7 @@ namespace AudioTools
                 string file = listViewPlus1.Items[i].SubItems[listViewPlus1.Columns.IndexOfKey("File")].Text;
                 Console.WriteLine(file);
                 selectedFiles.Files.Add(file);
-                selectedFiles.TotalTime = TimeSpan.FromSeconds((double)totaltime);
+                selectedFiles.TotalTime = TimeSpan.FromSeconds(totaltime);
                 Tools.frmAudioCutter f = new Tools.frmAudioCutter(selectedFiles, this.listViewPlus1);
                 f.ShowDialog(this);
             }
@@ -1542,14 +1540,14 @@ namespace AudioTools
                 {
                     itemscount++;
                     //
-                    totalseconds += (float)(float.Parse(litem.SubItems[listViewPlus1._columns["Length"]].Tag.ToString()));
+                    totalseconds += float.Parse(litem.SubItems[listViewPlus1._columns["Length"]].Tag.ToString());
                     //
-                    totalSizeBytes += (long)(long.Parse(litem.SubItems[listViewPlus1._columns["Size"]].Tag.ToString()));
+                    totalSizeBytes += long.Parse(litem.SubItems[listViewPlus1._columns["Size"]].Tag.ToString());
                 }
                 toolStripStatusItems.Text = itemscount.ToString() + " Items";
                 // Totals are shown as hh:mm:ss, so two rows of 205.7 and 94.3 seconds give
                 // 00:05:00. Whole days are not part of this format.
-                toolStripStatusLength.Text = TimeSpan.FromSeconds((double)totalseconds).ToString("hh\\:mm\\:ss");
+                toolStripStatusLength.Text = TimeSpan.FromSeconds(totalseconds).ToString("hh\\:mm\\:ss");
                 toolStripStatusSize.Text = Core.Funs.SizeSuffix(totalSizeBytes, 1);
                 listViewPlus1.SaveData(null);
                 if(listViewPlus1.Items.Count == 0)
@@ -1732,7 +1730,7 @@ namespace AudioTools
             // Pins the time panel 10 px from the top right of the visualizer. A 660 px wide
             // visualizer and a 147 px panel give a left of 503.
             this.pnlPlayerLength.Top = 10;
-            this.pnlPlayerLength.Left = (this.audioVisualization1).Width - this.pnlPlayerLength.Width - 10;
+            this.pnlPlayerLength.Left = this.audioVisualization1.Width - this.pnlPlayerLength.Width - 10;
         }
 
         private void frmMain_Resize(object sender, EventArgs e)
